@@ -20,9 +20,17 @@ namespace TFC_WS_Silverlight.Web
 		#endregion
 
 		public DataClasses1DataContext() : 
-				base(global::System.Configuration.ConfigurationManager.ConnectionStrings["RaldavikDBConnectionString"].ConnectionString, mappingSource)
+				base(Connexio(global::System.Configuration.ConfigurationManager.ConnectionStrings["RaldavikDBConnectionString"]), mappingSource)
 		{
 			OnCreated();
+		}
+
+		// La connexió es crea amb el proveïdor que indica el providerName de la cadena.
+		private static System.Data.IDbConnection Connexio(global::System.Configuration.ConnectionStringSettings cadena)
+		{
+			System.Data.Common.DbConnection connexio = System.Data.Common.DbProviderFactories.GetFactory(cadena.ProviderName).CreateConnection();
+			connexio.ConnectionString = cadena.ConnectionString;
+			return connexio;
 		}
 
 		public DataClasses1DataContext(string connection) : 

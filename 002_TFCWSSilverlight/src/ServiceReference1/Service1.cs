@@ -40,4 +40,140 @@ namespace TFC_WS_Silverlight.ServiceReference1 {
         
         System.Collections.ObjectModel.ObservableCollection<Service1Productes_ReservaWS> EndallReserves(System.IAsyncResult result);
     }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Service1.Productes_ReservaWS", Namespace="http://schemas.datacontract.org/2004/07/TFC_WS_Silverlight.Web")]
+    public partial class Service1Productes_ReservaWS : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private int h_fiWSField;
+        
+        private int h_iniWSField;
+        
+        private int num_nensWSField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int h_fiWS {
+            get {
+                return this.h_fiWSField;
+            }
+            set {
+                if ((this.h_fiWSField.Equals(value) != true)) {
+                    this.h_fiWSField = value;
+                    this.RaisePropertyChanged("h_fiWS");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int h_iniWS {
+            get {
+                return this.h_iniWSField;
+            }
+            set {
+                if ((this.h_iniWSField.Equals(value) != true)) {
+                    this.h_iniWSField = value;
+                    this.RaisePropertyChanged("h_iniWS");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int num_nensWS {
+            get {
+                return this.num_nensWSField;
+            }
+            set {
+                if ((this.num_nensWSField.Equals(value) != true)) {
+                    this.num_nensWSField = value;
+                    this.RaisePropertyChanged("num_nensWS");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class comprova_usuariCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public comprova_usuariCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class comprova_es_usuariCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public comprova_es_usuariCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class comprova_reservaCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public comprova_reservaCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class allReservesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public allReservesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public System.Collections.ObjectModel.ObservableCollection<TFC_WS_Silverlight.ServiceReference1.Service1Productes_ReservaWS> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((System.Collections.ObjectModel.ObservableCollection<TFC_WS_Silverlight.ServiceReference1.Service1Productes_ReservaWS>)(this.results[0]));
+            }
+        }
+    }
 }

@@ -1,0 +1,97 @@
+using System;
+using System.Linq;
+using MySqlConnector;
+using TFC_WS_Silverlight.ServiceReference1;
+using TFC_WS_Silverlight.Web;
+using Xunit;
+
+namespace TFC.Tests
+{
+    /// <summary>The site's jobs, through its service proxy against the running service.</summary>
+    [Collection("Servei")]
+    public class ServeiTests
+    {
+        private static bool ComprovaUsuari(string mail)
+        {
+            var c = new Service1Client();
+            return Servei.Crida<comprova_usuariCompletedEventArgs>(h => c.comprova_usuariCompleted += h, () => c.comprova_usuariAsync(mail)).Result;
+        }
+
+        private static bool ComprovaEsUsuari(string mail, string pass)
+        {
+            var c = new Service1Client();
+            return Servei.Crida<comprova_es_usuariCompletedEventArgs>(h => c.comprova_es_usuariCompleted += h, () => c.comprova_es_usuariAsync(mail, pass)).Result;
+        }
+
+        private static bool ComprovaReserva(DateTime dia, int ini, int fi)
+        {
+            var c = new Service1Client();
+            return Servei.Crida<comprova_reservaCompletedEventArgs>(h => c.comprova_reservaCompleted += h, () => c.comprova_reservaAsync(dia, ini, fi)).Result;
+        }
+
+        private static string[] AllReserves(DateTime dia)
+        {
+            var c = new Service1Client();
+            return Servei.Crida<allReservesCompletedEventArgs>(h => c.allReservesCompleted += h, () => c.allReservesAsync(dia)).Result
+                .Select(r => r.h_iniWS + "-" + r.h_fiWS + ": " + r.num_nensWS).OrderBy(r => r).ToArray();
+        }
+
+        [Fact]
+        public void Registre_UsuariNouEntraAmbElSeuPassword()
+        {
+            string mail = Servei.Registra("clau1234");
+
+            Assert.True(ComprovaUsuari(mail));
+            Assert.True(ComprovaEsUsuari(mail, "clau1234"));
+            Assert.False(ComprovaEsUsuari(mail, "una altra"));
+        }
+
+        [Fact]
+        public void Reserva_OcupaLaFranjaIDesaElProducte()
+        {
+            string mail = Servei.Registra();
+            DateTime dia = Servei.NouDia();
+
+            Assert.False(ComprovaReserva(dia, 10, 13));
+            Servei.Reserva(dia, 10, 13, 8, mail);
+            Assert.True(ComprovaReserva(dia, 11, 12));
+
+            using (var db = new DataClasses1DataContext(new MySqlConnection(Servei.Connexio)))
+            {
+                Productes_Reserva r = db.Productes_Reservas.Where(x => x.data == dia).ToList().Single();
+                Producte p = db.Productes.Where(x => x.Id == r.Id).ToList().Single();
+                Assert.Equal("Resv 8 nens", p.nom);
+                Assert.Equal(3.50 * 3, p.preu);
+                Assert.Equal(db.Personas_Clients.Where(x => x.mail == mail).ToList().Single().Codi, r.persona_id);
+            }
+        }
+
+        [Fact]
+        public void Disponibilitat_LlistaLesReservesDelDia()
+        {
+            string mail = Servei.Registra();
+            DateTime dia = Servei.NouDia();
+            Servei.Reserva(dia, 16, 18, 9, mail);
+            Servei.Reserva(dia, 10, 12, 5, mail);
+
+            Assert.Equal(new[] { "10-12: 5", "16-18: 9" }, AllReserves(dia));
+            Assert.Empty(AllReserves(Servei.NouDia()));
+        }
+
+        [Fact]
+        public void ComprovaReserva_DetectaElsSolapamentsDelDia()
+        {
+            string mail = Servei.Registra();
+            DateTime dia = Servei.NouDia();
+            Servei.Reserva(dia, 12, 15, 4, mail);
+
+            Assert.True(ComprovaReserva(dia, 12, 15));  // la mateixa franja
+            Assert.True(ComprovaReserva(dia, 11, 13));  // acaba dins
+            Assert.True(ComprovaReserva(dia, 14, 17));  // comença dins
+            Assert.True(ComprovaReserva(dia, 13, 14));  // hi cap dins
+            Assert.True(ComprovaReserva(dia, 10, 17));  // l'engloba
+            Assert.False(ComprovaReserva(dia, 10, 12)); // acaba quan l'altra comença
+            Assert.False(ComprovaReserva(dia, 16, 18)); // després
+        }
+    }
+}
