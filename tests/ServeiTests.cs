@@ -1,5 +1,7 @@
 using System;
+using System.IO;
 using System.Linq;
+using System.Text;
 using MySqlConnector;
 using TFC_WS_Silverlight.ServiceReference1;
 using TFC_WS_Silverlight.Web;
@@ -44,6 +46,13 @@ namespace TFC.Tests
             Assert.True(ComprovaUsuari(mail));
             Assert.True(ComprovaEsUsuari(mail, "clau1234"));
             Assert.False(ComprovaEsUsuari(mail, "una altra"));
+
+            // El correu de benvinguda arriba a la bústia del servidor de correu de db/start.sh
+            string bustia = Path.Combine(Environment.GetEnvironmentVariable("TFC_RUN") ?? "/tmp/tfc", "mail", "new");
+            string correu = Assert.Single(Directory.GetFiles(bustia).Select(File.ReadAllText), m => m.Contains("\nX-RcptTo: " + mail + "\n"));
+            Assert.Contains("\nSubject: TFC_reserves - T'has enregistrat com usuari\n", correu);
+            string cos = Encoding.UTF8.GetString(Convert.FromBase64String(correu.Substring(correu.IndexOf("\n\n") + 2)));
+            Assert.Contains("T'has enregistrat amb el password: clau1234<br>", cos);
         }
 
         [Fact]

@@ -79,12 +79,9 @@ namespace TFC_WS_Silverlight.Web
                 newMail.BodyEncoding = System.Text.Encoding.UTF8;
                 newMail.IsBodyHtml = true;
                 newMail.Body = "Benvingut a TFC_KidsPark!<br>T'has enregistrat amb el password: " + password + "<br><br>No cal que responguis aquest mail. Si has rebut aquest mail per equivocació, pots contactar mitjançant el telèfon 93 XXX-XX-XX";
+                //El servidor de correu es pren de system.net/mailSettings de la configuració
                 SmtpClient client = new SmtpClient();
-                client.Host = "smtp.gmail.com";
-                client.Port = 587;
-                client.EnableSsl = true;
                 client.DeliveryMethod = SmtpDeliveryMethod.Network;
-                client.Credentials = new NetworkCredential("reserves@kidspark.example", "SMTP_PASSWORD");
                 client.Timeout = 20000;
                 client.Send(newMail);
             }
