@@ -53,7 +53,7 @@ namespace TFC.Tests
             string mail = Servei.NouMail();
             var c = new Service1Client();
             Crida<AsyncCompletedEventArgs>(h => c.alta_persona_clientCompleted += h,
-                () => c.alta_persona_clientAsync(mail, password, "600000000", "", "Anna", "Puig", "Soler"));
+                () => c.alta_persona_clientAsync(mail, password, "600000000", "", "Anna", "Puig", mail));
             return mail;
         }
 

@@ -377,7 +377,7 @@ namespace SolbeNex
                     {
                         // When the customer has several pending tickets, only the first one
                         // returned is loaded.
-                        Tiquets t_res=(from t in dataContext.Tiquets where t.Client_id==id && t.Estat==2 select t).First();
+                        Tiquets t_res=(from t in dataContext.Tiquets where t.Client_id==id && t.Estat==2 select t).ToList().First(); //Sense TOP, que MariaDB no accepta
                         textBlock1.Text = t_res.Id.ToString();
 
                         // Loading only changes the display; the ticket stays at state 2 in the
