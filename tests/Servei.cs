@@ -47,10 +47,13 @@ namespace TFC.Tests
             return "u" + Guid.NewGuid().ToString("N").Substring(0, 12) + "@example.com";
         }
 
-        /// <summary>Registers a new site user, as the site's Registre page does.</summary>
+        /// <summary>
+        /// Registers a new site user, as the site's Registre page does; the mail stands as the second
+        /// surname too, so that the counter's customer search finds this person alone.
+        /// </summary>
         public static string Registra(string password = "secret")
         {
-            string mail = Servei.NouMail();
+            string mail = NouMail();
             var c = new Service1Client();
             Crida<AsyncCompletedEventArgs>(h => c.alta_persona_clientCompleted += h,
                 () => c.alta_persona_clientAsync(mail, password, "600000000", "", "Anna", "Puig", mail));

@@ -6,7 +6,6 @@ namespace SolbeNex
 	using System.Data.Linq.Mapping;
 	using System.Configuration;
 	using System.Data.Common;
-	using System;
 
 	/// <summary>
 	/// La base de dades del taulell, la mateixa que fa servir el servei web del lloc.
