@@ -18,8 +18,6 @@ namespace TFC.Tests
     /// </summary>
     public sealed class Servei : IDisposable
     {
-        public const string Connexio = "Server=127.0.0.1;Port=3306;Database=dbo;User ID=tfc;Password=tfc";
-
         private static int dies = new Random().Next(0, 1000000);
         private readonly Process proces;
 

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Text;
-using MySqlConnector;
 using TFC_WS_Silverlight.ServiceReference1;
 using TFC_WS_Silverlight.Web;
 using Xunit;
@@ -65,7 +64,7 @@ namespace TFC.Tests
             Servei.Reserva(dia, 10, 13, 8, mail);
             Assert.True(ComprovaReserva(dia, 11, 12));
 
-            using (var db = new DataClasses1DataContext(new MySqlConnection(Servei.Connexio)))
+            using (var db = new DataClasses1DataContext())
             {
                 Productes_Reserva r = db.Productes_Reservas.Where(x => x.data == dia).ToList().Single();
                 Producte p = db.Productes.Where(x => x.Id == r.Id).ToList().Single();
