@@ -1,7 +1,9 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Text;
+using System.Xml.Linq;
 using TFC_WS_Silverlight.ServiceReference1;
 using TFC_WS_Silverlight.Web;
 using Xunit;
@@ -100,6 +102,24 @@ namespace TFC.Tests
             Assert.True(ComprovaReserva(dia, 10, 17));  // l'engloba
             Assert.False(ComprovaReserva(dia, 10, 12)); // acaba quan l'altra comença
             Assert.False(ComprovaReserva(dia, 16, 18)); // després
+        }
+
+        [Fact]
+        public void PoliticaAcces_DeixaQueElLlocCridiElServei()
+        {
+            // Silverlight la demana amb un GET a l'arrel de l'origen del servei abans de la primera crida
+            Uri servei = new Service1Client().Endpoint.Address.Uri;
+            using (WebResponse resposta = WebRequest.Create(new Uri(servei, "/clientaccesspolicy.xml")).GetResponse())
+            {
+                Assert.Equal("text/xml", resposta.ContentType);
+                XElement politica = XDocument.Load(resposta.GetResponseStream()).Root.Element("cross-domain-access").Element("policy");
+                XElement de = politica.Element("allow-from");
+                Assert.Equal("*", (string)de.Element("domain").Attribute("uri"));
+                Assert.Equal(new[] { "SOAPAction", "Content-Type" }, ((string)de.Attribute("http-request-headers")).Split(','));
+                XElement a = politica.Element("grant-to").Element("resource");
+                Assert.Equal("/", (string)a.Attribute("path"));
+                Assert.Equal("true", (string)a.Attribute("include-subpaths"));
+            }
         }
     }
 }
