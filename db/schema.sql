@@ -77,5 +77,5 @@ INSERT INTO Productes (Id, nom, descripcio, preu) VALUES
   (19, 'Mitjons', 'Mitjons antilliscants', 1.50),
   (20, 'Condiment', 'Extra de condiment', 0.30);
 
--- Els ids nous són 'id més alt + 1': la taula de persones no pot ser buida.
+-- El client del taulell.
 INSERT INTO Personas (Id, nom, cognom1, cognom2, dni) VALUES (1, 'Client', 'de', 'taulell', '00000000T');

@@ -6,6 +6,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using TFC_WS_Silverlight.ServiceReference1;
+using TFC_WS_Silverlight.Web;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -64,6 +65,25 @@ namespace TFC.Tests
             var c = new Service1Client();
             Crida<AsyncCompletedEventArgs>(h => c.alta_nova_reservaCompleted += h,
                 () => c.alta_nova_reservaAsync(nens, fi - ini, "Festa", dia, mail, ini, fi));
+        }
+
+        /// <summary>Runs accio with the table empty: its rows are set aside, and put back after.</summary>
+        public static void AmbLaTaulaBuida(string taula, Action accio)
+        {
+            using (var db = new DataClasses1DataContext())
+            {
+                db.ExecuteCommand("RENAME TABLE " + taula + " TO " + taula + "_desada");
+                db.ExecuteCommand("CREATE TABLE " + taula + " LIKE " + taula + "_desada");
+                try
+                {
+                    accio();
+                }
+                finally
+                {
+                    db.ExecuteCommand("DROP TABLE " + taula);
+                    db.ExecuteCommand("RENAME TABLE " + taula + "_desada TO " + taula);
+                }
+            }
         }
 
         /// <summary>Waits for the Completed event of a call made the way the site's pages make it.</summary>

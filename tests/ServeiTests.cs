@@ -42,18 +42,40 @@ namespace TFC.Tests
         [Fact]
         public void Registre_UsuariNouEntraAmbElSeuPassword()
         {
-            string mail = Servei.Registra("clau1234");
+            string mail = Servei.Registra("clau<&1234");
 
             Assert.True(ComprovaUsuari(mail));
-            Assert.True(ComprovaEsUsuari(mail, "clau1234"));
+            Assert.True(ComprovaEsUsuari(mail, "clau<&1234"));
             Assert.False(ComprovaEsUsuari(mail, "una altra"));
+            // El password no es desa en clar
+            using (var db = new DataClasses1DataContext())
+                Assert.DoesNotContain("clau", db.Personas_Clients.Where(x => x.mail == mail).ToList().Single().password);
 
             // El correu de benvinguda arriba a la bústia del servidor de correu de db/start.sh
             string bustia = Path.Combine(Environment.GetEnvironmentVariable("TFC_RUN") ?? "/tmp/tfc", "mail", "new");
             string correu = Assert.Single(Directory.GetFiles(bustia).Select(File.ReadAllText), m => m.Contains("\nX-RcptTo: " + mail + "\n"));
             Assert.Contains("\nSubject: TFC_reserves - T'has enregistrat com usuari\n", correu);
             string cos = Encoding.UTF8.GetString(Convert.FromBase64String(correu.Substring(correu.IndexOf("\n\n") + 2)));
-            Assert.Contains("T'has enregistrat amb el password: clau1234<br>", cos);
+            Assert.Contains("T'has enregistrat amb el password: clau&lt;&amp;1234<br>", cos);
+        }
+
+        [Fact]
+        public void Registre_ElPrimerUsuariAmbLaTaulaDePersonesBuida()
+        {
+            string mail = null;
+            Servei.AmbLaTaulaBuida("Personas", () => mail = Servei.Registra());
+            try
+            {
+                Assert.True(ComprovaEsUsuari(mail, "secret"));
+                using (var db = new DataClasses1DataContext())
+                    Assert.Equal(1, db.Personas_Clients.Where(x => x.mail == mail).ToList().Single().Codi);
+            }
+            finally
+            {
+                // La persona 1 torna a ser el client del taulell, que no és usuari del lloc
+                using (var db = new DataClasses1DataContext())
+                    db.ExecuteCommand("DELETE FROM Personas_Client WHERE mail = {0}", mail);
+            }
         }
 
         [Fact]
@@ -73,6 +95,15 @@ namespace TFC.Tests
                 Assert.Equal("Resv 8 nens", p.nom);
                 Assert.Equal(3.50 * 3, p.preu);
                 Assert.Equal(db.Personas_Clients.Where(x => x.mail == mail).ToList().Single().Codi, r.persona_id);
+            }
+
+            // Amb la taula de productes buida, la reserva és el producte 1
+            DateTime altre = Servei.NouDia();
+            Servei.AmbLaTaulaBuida("Productes", () => Servei.Reserva(altre, 10, 11, 2, mail));
+            using (var db = new DataClasses1DataContext())
+            {
+                Assert.Equal(1, db.Productes_Reservas.Where(x => x.data == altre).ToList().Single().Id);
+                db.ExecuteCommand("DELETE FROM Productes_Reserva WHERE data = {0}", altre);
             }
         }
 
@@ -101,6 +132,7 @@ namespace TFC.Tests
             Assert.True(ComprovaReserva(dia, 13, 14));  // hi cap dins
             Assert.True(ComprovaReserva(dia, 10, 17));  // l'engloba
             Assert.False(ComprovaReserva(dia, 10, 12)); // acaba quan l'altra comença
+            Assert.False(ComprovaReserva(dia, 15, 17)); // comença quan l'altra acaba
             Assert.False(ComprovaReserva(dia, 16, 18)); // després
         }
 

@@ -40,7 +40,7 @@ namespace TFC.Tests
             {
                 // wndMantUsuari: persona nova amb l'id més alt + 1
                 Personas persona = new Personas();
-                persona.Id = dataContext.Personas.ToList().OrderBy(c => c.Id).Last().Id + 1;
+                persona.Id = (dataContext.Personas.ToList().OrderBy(c => c.Id).LastOrDefault() ?? new Personas()).Id + 1;
                 persona.Nom = "Joan";
                 dataContext.Personas.InsertOnSubmit(persona);
 

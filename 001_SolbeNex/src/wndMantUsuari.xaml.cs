@@ -54,9 +54,9 @@ namespace SolbeNex
                 Personas p;
                 if (id_usuari == 0)
                 {
-                    //Persona nova: la clau és la més alta + 1
+                    //Persona nova: la clau és la més alta + 1 (l'1 amb la taula buida)
                     p = new Personas();
-                    p.Id = dataContext.Personas.ToList().OrderBy(c => c.Id).Last().Id + 1;
+                    p.Id = (dataContext.Personas.ToList().OrderBy(c => c.Id).LastOrDefault() ?? new Personas()).Id + 1;
                     dataContext.Personas.InsertOnSubmit(p);
                 }
                 else

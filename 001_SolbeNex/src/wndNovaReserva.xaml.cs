@@ -35,7 +35,7 @@ namespace SolbeNex
             {
                 //El producte de la reserva, com el crea el servei web: una hora->3.50
                 Productes p = new Productes();
-                p.Id = dataContext.Productes.ToList().OrderBy(c => c.Id).Last().Id + 1;
+                p.Id = (dataContext.Productes.ToList().OrderBy(c => c.Id).LastOrDefault() ?? new Productes()).Id + 1;
                 p.Nom = "Resv " + nens + " nens";
                 p.Preu = 3.50 * (h_fi - h_ini);
                 p.Descripcio = textBox4.Text;

@@ -12,6 +12,7 @@ using System.ServiceModel.Dispatcher;
 using System.Net.Mail;
 using System.Text;
 using System.Net;
+using System.Security.Cryptography;
 
 
 namespace TFC_WS_Silverlight.Web
@@ -48,7 +49,7 @@ namespace TFC_WS_Silverlight.Web
         {
             //Obtenim la ultima clau primaria per poder crear el nou usuari
             DataClasses1DataContext db = new DataClasses1DataContext();
-            Persona pln = db.Personas.ToList().OrderBy(c => c.Id).Last();
+            Persona pln = db.Personas.ToList().OrderBy(c => c.Id).LastOrDefault() ?? new Persona(); //Taula buida: el primer és l'1
             int matchnovaclau = pln.Id + 1;
 
             //Creem un objecte Persona
@@ -64,7 +65,7 @@ namespace TFC_WS_Silverlight.Web
             //Creem un objecte Personas_Client
             Personas_Client pcw = new Personas_Client();
             pcw.mail = mail;
-            pcw.password = password;
+            pcw.password = hash_password(password, null);
             pcw.Codi = matchnovaclau;
             db.Personas_Clients.InsertOnSubmit(pcw);
             db.SubmitChanges();
@@ -72,18 +73,20 @@ namespace TFC_WS_Silverlight.Web
             //Enviem l'email a l'usuari que s'ha enregistrat
             try
             {
-                MailMessage newMail = new MailMessage();
-                newMail.From = new MailAddress("reserves@kidspark.example", "Park Reserves", System.Text.Encoding.UTF8);
-                newMail.To.Add(new MailAddress(mail));
-                newMail.Subject = "TFC_reserves - T'has enregistrat com usuari";
-                newMail.BodyEncoding = System.Text.Encoding.UTF8;
-                newMail.IsBodyHtml = true;
-                newMail.Body = "Benvingut a TFC_KidsPark!<br>T'has enregistrat amb el password: " + password + "<br><br>No cal que responguis aquest mail. Si has rebut aquest mail per equivocació, pots contactar mitjançant el telèfon 93 XXX-XX-XX";
-                //El servidor de correu es pren de system.net/mailSettings de la configuració
-                SmtpClient client = new SmtpClient();
-                client.DeliveryMethod = SmtpDeliveryMethod.Network;
-                client.Timeout = 20000;
-                client.Send(newMail);
+                using (MailMessage newMail = new MailMessage())
+                using (SmtpClient client = new SmtpClient())
+                {
+                    newMail.From = new MailAddress("reserves@kidspark.example", "Park Reserves", System.Text.Encoding.UTF8);
+                    newMail.To.Add(new MailAddress(mail));
+                    newMail.Subject = "TFC_reserves - T'has enregistrat com usuari";
+                    newMail.BodyEncoding = System.Text.Encoding.UTF8;
+                    newMail.IsBodyHtml = true;
+                    newMail.Body = "Benvingut a TFC_KidsPark!<br>T'has enregistrat amb el password: " + WebUtility.HtmlEncode(password) + "<br><br>No cal que responguis aquest mail. Si has rebut aquest mail per equivocació, pots contactar mitjançant el telèfon 93 XXX-XX-XX";
+                    //El servidor de correu es pren de system.net/mailSettings de la configuració
+                    client.DeliveryMethod = SmtpDeliveryMethod.Network;
+                    client.Timeout = 20000;
+                    client.Send(newMail);
+                }
             }
             catch (Exception ex)
             {
@@ -98,7 +101,7 @@ namespace TFC_WS_Silverlight.Web
         public bool comprova_es_usuari(String mail, String pass)
         {
             DataClasses1DataContext db = new DataClasses1DataContext();
-            var persones = db.Personas_Clients.Where(per => per.mail.Equals(mail) && per.password.Equals(pass));
+            var persones = db.Personas_Clients.Where(per => per.mail.Equals(mail)).ToList().Where(per => per.password.Equals(hash_password(pass, per.password)));
             if (persones.Count() > 0)
             {
                 return true;
@@ -108,6 +111,19 @@ namespace TFC_WS_Silverlight.Web
                 return false;
             }   
 
+        }
+
+        //El password es desa derivat amb PBKDF2 com a "sal:derivat", mai en clar; la sal és la del password desat o, sense, una de nova
+        private static String hash_password(String password, String desat)
+        {
+            byte[] sal = new byte[16];
+            if (desat == null)
+                using (RandomNumberGenerator rng = RandomNumberGenerator.Create())
+                    rng.GetBytes(sal);
+            else
+                sal = Convert.FromBase64String(desat.Split(':')[0]);
+            using (Rfc2898DeriveBytes kdf = new Rfc2898DeriveBytes(password, sal, 10000, HashAlgorithmName.SHA256))
+                return Convert.ToBase64String(sal) + ":" + Convert.ToBase64String(kdf.GetBytes(32));
         }
 
         [OperationContract]
@@ -122,7 +138,7 @@ namespace TFC_WS_Silverlight.Web
             foreach (var prwi in prW)
             {
                 System.Diagnostics.Debug.WriteLine("VALOR DEL BOOLEAN PREVI AL IF:  " + exists);
-                if (!((h_ini < h_fi) && (h_ini != prwi.hora_ini) && (h_fi != prwi.hora_fi) && (h_ini < prwi.hora_ini || h_ini > prwi.hora_fi) && (h_fi <= prwi.hora_ini || h_fi >= prwi.hora_fi) && (h_ini >= prwi.hora_ini || h_fi <= prwi.hora_ini) && (h_fi <= prwi.hora_fi || h_ini >= prwi.hora_fi)))
+                if (!((h_ini < h_fi) && (h_ini != prwi.hora_ini) && (h_fi != prwi.hora_fi) && (h_ini < prwi.hora_ini || h_ini >= prwi.hora_fi) && (h_fi <= prwi.hora_ini || h_fi >= prwi.hora_fi) && (h_ini >= prwi.hora_ini || h_fi <= prwi.hora_ini) && (h_fi <= prwi.hora_fi || h_ini >= prwi.hora_fi)))
                 {
                     exists = true;
 
@@ -147,10 +163,10 @@ namespace TFC_WS_Silverlight.Web
 
             System.Diagnostics.Debug.WriteLine("ENTRA AL SERVEI 1");
             //Obtenim Id del Producte
-            Producte plr = db.Productes.ToList().OrderBy(c => c.Id).Last();
+            Producte plr = db.Productes.ToList().OrderBy(c => c.Id).LastOrDefault() ?? new Producte(); //Taula buida: el primer és l'1
             p.Id = plr.Id + 1;
             p.nom = "Resv " + nens + " nens";
-            p.preu = 3.50 * hores; // una hora->3.50
+            p.preu = 3.50 * (h_fi - h_ini); // una hora->3.50, les hores que es desen a la reserva
             p.descripcio = desc;
 
             //Obtenim Id reserva
