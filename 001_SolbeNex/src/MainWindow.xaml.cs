@@ -334,7 +334,10 @@ namespace SolbeNex
 
         private void dataGrid2_MouseDoubleClick(object sender, MouseButtonEventArgs e)
         {
-            // A row must be current: the cast unboxes into the tupla_usuaris struct.
+            // With no current row (an empty grid, its header) there is no customer to open; the
+            // cast unboxes into the tupla_usuaris struct.
+            if (dataGrid2.CurrentItem == null)
+                return;
             tupla_usuaris usuari_selec = (MainWindow.tupla_usuaris)dataGrid2.CurrentItem;
             //Toquem mostrar finestra edició de usuari
             wndMantUsuari w = new wndMantUsuari();
@@ -394,8 +397,9 @@ namespace SolbeNex
                 }
 
                 // button4 is shown whether or not the pending ticket was loaded, since a customer
-                // is now selected.
-                button4.Visibility = System.Windows.Visibility.Visible;
+                // is now selected, once a ticket is open to be held.
+                if (textBlock1.Text != "")
+                    button4.Visibility = System.Windows.Visibility.Visible;
             }            
         }
 
