@@ -33,7 +33,9 @@ namespace TFC_WS_Silverlight
 
         public void ser_allReserves(object sender, allReservesCompletedEventArgs e) 
         {
-            if (e.Result.Count > 0)
+            if (e.Error != null)
+                textBlock1.Text = "No s'han pogut obtenir les reserves: " + e.Error.Message;
+            else if (e.Result.Count > 0)
             {
                 dataGrid1.ItemsSource = e.Result;
                 DataGridTextColumn c1 = new DataGridTextColumn();

@@ -5,6 +5,7 @@ using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using TFC_WS_Silverlight.ServiceReference1;
 using System.Text.RegularExpressions;
+using System.ComponentModel;
 
 namespace TFC_WS_Silverlight
 {
@@ -52,7 +53,9 @@ namespace TFC_WS_Silverlight
 
         public void ser_comprova(object sender, comprova_usuariCompletedEventArgs e)
         {
-            if (e.Result)
+            if (e.Error != null)
+                textBlock1.Text = "No s'ha pogut comprovar l'usuari: " + e.Error.Message;
+            else if (e.Result)
             {
                 textBlock1.Text = "Ja existeix un usuari amb la mateixa adreça de mail";
             }
@@ -61,14 +64,23 @@ namespace TFC_WS_Silverlight
                 if (pass1.Password.Equals(pass2.Password) && pass1.Password!="")
                 {
                     Service1Client masclient = new Service1Client();
+                    masclient.alta_persona_clientCompleted += new EventHandler<AsyncCompletedEventArgs>(ser_alta);
                     masclient.alta_persona_clientAsync(mail.Text, pass1.Password, tel1.Text, tel2.Text, nom.Text, cognom1.Text, cognom2.Text);
-                    this.DialogResult = true;
                 }
                 else
                 {
                     textBlock1.Text = "El password introduit als dos camps han de ser iguals o bé diferents de blancs";
                 }
             }
+        }
+
+        //el registre només s'ha fet si el servei respon sense error
+        public void ser_alta(object sender, AsyncCompletedEventArgs e)
+        {
+            if (e.Error != null)
+                textBlock1.Text = "No s'ha pogut fer el registre: " + e.Error.Message;
+            else
+                this.DialogResult = true;
         }
 
     }

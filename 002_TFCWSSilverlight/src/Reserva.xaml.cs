@@ -3,6 +3,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Navigation;
 using System.Windows.Browser;
+using System.ComponentModel;
 using TFC_WS_Silverlight.ServiceReference1;
 
 namespace TFC_WS_Silverlight
@@ -48,9 +49,10 @@ namespace TFC_WS_Silverlight
 
         private void button1_Click(object sender, RoutedEventArgs e)
         {
-            if (datepick.SelectedDate == null || comboBox1.SelectedValue == null || comboBox2.SelectedValue==null)
+            int nens;
+            if (datepick.SelectedDate == null || comboBox1.SelectedValue == null || comboBox2.SelectedValue==null || !int.TryParse(textBox2.Text, out nens))
             {
-                textBlock1.Text = "Has de indicar una fecha y un intervalo de horas para reservar";
+                textBlock1.Text = "Has de indicar una fecha, un intervalo de horas y el número de niños para reservar";
             }
             else
             {
@@ -68,7 +70,9 @@ namespace TFC_WS_Silverlight
 
         public void ser_comprova_es_usuari(object sender, comprova_es_usuariCompletedEventArgs e)
         {
-            if (e.Result)
+            if (e.Error != null)
+                textBlock1.Text = "No s'ha pogut comprovar l'usuari: " + e.Error.Message;
+            else if (e.Result)
             {
                 int h_ini = int.Parse(comboBox1.SelectionBoxItem.ToString().Substring(0, 2));
                 int h_fi = int.Parse(comboBox2.SelectionBoxItem.ToString().Substring(0, 2));
@@ -91,19 +95,32 @@ namespace TFC_WS_Silverlight
 
         public void ser_comprova_reserva(object sender, comprova_reservaCompletedEventArgs e)
         {
-            if (!e.Result)
+            if (e.Error != null)
+                textBlock1.Text = "No s'ha pogut comprovar la disponibilitat: " + e.Error.Message;
+            else if (!e.Result)
             {
                 int h_ini = int.Parse(comboBox1.SelectionBoxItem.ToString().Substring(0, 2));
                 int h_fi = int.Parse(comboBox2.SelectionBoxItem.ToString().Substring(0, 2));
                 DateTime data = datepick.SelectedDate.Value;
                 Service1Client conn = new Service1Client();
+                conn.alta_nova_reservaCompleted += new EventHandler<AsyncCompletedEventArgs>(ser_alta_nova_reserva);
                 conn.alta_nova_reservaAsync(int.Parse(textBox2.Text), h_fi - h_ini, textBox3.Text, data, textBox1.Text, h_ini, h_fi);
-                MessageBox.Show("Reserva realitzada amb èxit");
-                this.Content = new Reserva();
             }
             else
             {
                 textBlock1.Text = "Ja hi ha una reserva";
+            }
+        }
+
+        //la reserva només s'ha fet si el servei respon sense error
+        public void ser_alta_nova_reserva(object sender, AsyncCompletedEventArgs e)
+        {
+            if (e.Error != null)
+                textBlock1.Text = "La reserva no s'ha pogut fer: " + e.Error.Message;
+            else
+            {
+                MessageBox.Show("Reserva realitzada amb èxit");
+                this.Content = new Reserva();
             }
         }
 
