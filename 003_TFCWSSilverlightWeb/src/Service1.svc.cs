@@ -50,11 +50,11 @@ namespace TFC_WS_Silverlight.Web
             //Obtenim la ultima clau primaria per poder crear el nou usuari
             DataClasses1DataContext db = new DataClasses1DataContext();
             Persona pln = db.Personas.ToList().OrderBy(c => c.Id).LastOrDefault() ?? new Persona(); //Taula buida: el primer és l'1
-            int matchnovaclau = pln.Id + 1;
+            int novaclau = pln.Id + 1;
 
             //Creem un objecte Persona
             Persona pcl = new Persona();
-            pcl.Id = matchnovaclau;
+            pcl.Id = novaclau;
             pcl.nom = nom;
             pcl.cognom1 = cognom1;
             pcl.cognom2 = cognom2;
@@ -66,7 +66,7 @@ namespace TFC_WS_Silverlight.Web
             Personas_Client pcw = new Personas_Client();
             pcw.mail = mail;
             pcw.password = hash_password(password, null);
-            pcw.Codi = matchnovaclau;
+            pcw.Codi = novaclau;
             db.Personas_Clients.InsertOnSubmit(pcw);
             db.SubmitChanges();
 
@@ -176,8 +176,8 @@ namespace TFC_WS_Silverlight.Web
 
 
             //Obtenim Id persona
-            var prW = db.Personas_Clients.Where(pc => pc.mail == mail).Single();
-            pr.persona_id = prW.Codi;
+            var client = db.Personas_Clients.Where(pc => pc.mail == mail).Single();
+            pr.persona_id = client.Codi;
             pr.hora_ini = h_ini;
             pr.hora_fi = h_fi;
             pr.hores = h_fi - h_ini;
@@ -235,7 +235,7 @@ namespace TFC_WS_Silverlight.Web
                 System.Diagnostics.Debugger.Log(0, null, "nens: " + reserva.num_nensWS + ", ini: " + reserva.h_iniWS + ", fi: " + reserva.h_fiWS);
                 reserves.Add(reserva);
             }
-            return reserves.ToList();
+            return reserves;
         }
     }
 }
