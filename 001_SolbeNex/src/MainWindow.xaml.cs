@@ -505,8 +505,7 @@ namespace SolbeNex
                 MessageBox.Show("Per afegir una reserva al tiquet, has de crear prèviament un tiquet");
             else if (r != null)
             {
-                int n_p = r.Id;
-                Afegeix_Producte_a_lineaProductes(n_p);
+                Afegeix_Producte_a_lineaProductes(r.Id);
             }
         }
 
