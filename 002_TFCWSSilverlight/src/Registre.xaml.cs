@@ -63,9 +63,9 @@ namespace TFC_WS_Silverlight
             {
                 if (pass1.Password.Equals(pass2.Password) && pass1.Password!="")
                 {
-                    Service1Client masclient = new Service1Client();
-                    masclient.alta_persona_clientCompleted += new EventHandler<AsyncCompletedEventArgs>(ser_alta);
-                    masclient.alta_persona_clientAsync(mail.Text, pass1.Password, tel1.Text, tel2.Text, nom.Text, cognom1.Text, cognom2.Text);
+                    Service1Client conn = new Service1Client();
+                    conn.alta_persona_clientCompleted += new EventHandler<AsyncCompletedEventArgs>(ser_alta);
+                    conn.alta_persona_clientAsync(mail.Text, pass1.Password, tel1.Text, tel2.Text, nom.Text, cognom1.Text, cognom2.Text);
                 }
                 else
                 {
